@@ -86,7 +86,7 @@ namespace UnityEngine
         public static (float x, float y)? click;
 
         public static bool Button(Rect position, string text) =>
-            click.GetValueOrDefault() is var (x, y) && x >= position.x && x < position.x + position.width
+            click is (var x, var y) && x >= position.x && x < position.x + position.width
                 && y >= position.y && y < position.y + position.height;
     }
 }
