@@ -4,10 +4,9 @@ public class player : UnityEngine.MonoBehaviour
     public player() {}
     public virtual void play_animation(string clipName)
     {
-        string name = clipName;
         // Only these six clip names reach Animation.Play, and any other string is silently
         // ignored.
-        if (name == "idle" || name == "walk" || name == "vertical_cut" || name == "horizontal_cut" || name == "circle_cut" || name == "amaze")
+        if (clipName == "idle" || clipName == "walk" || clipName == "vertical_cut" || clipName == "horizontal_cut" || clipName == "circle_cut" || clipName == "amaze")
             this.animation.Play(clipName);
     }
 
