@@ -7,7 +7,6 @@ public class audio : UnityEngine.MonoBehaviour
     public UnityEngine.AudioClip AmazeClip;
     public UnityEngine.AudioClip HorizontalCutClip;
 
-    public audio() {}
     /// <summary>
     /// Each play_ method swaps the clip on the one AudioSource and calls Play, so a new sound cuts
     /// off any sound that is still playing.

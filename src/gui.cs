@@ -4,7 +4,6 @@ public class gui : UnityEngine.MonoBehaviour
     public UnityEngine.GameObject myaudio;
     public UnityEngine.GameObject player;
 
-    public gui() {}
     public virtual void Start()
     {
         // Objects are found by name once at start, so the scene must contain objects named exactly

@@ -1,7 +1,6 @@
 [System.Serializable]
 public class player : UnityEngine.MonoBehaviour
 {
-    public player() {}
     public virtual void play_animation(string clipName)
     {
         // Only these six clip names reach Animation.Play, and any other string is silently
